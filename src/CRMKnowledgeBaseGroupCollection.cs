@@ -1,0 +1,32 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Log;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CRM.CustomerSupport;
+using Welririx.CRM.CustomerSupport.CustomerSupportHandler;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace Welririx.CRM
+{
+	/// <summary>CRM class that represents a collection of one to many CRMKnowledgeBaseGroup Components.</summary>
+	[Serializable]
+	public class CRMKnowledgeBaseGroupCollection : CRMKnowledgeBaseGroupCollectionBase, ICRMKnowledgeBaseGroupCollection
+	{
+		#region Construction
+
+		/// <summary>CTor.</summary>
+		public CRMKnowledgeBaseGroupCollection ()
+		{
+		}
+
+		/// <summary>Serialization CTor.</summary>
+		public CRMKnowledgeBaseGroupCollection (SerializationInfo info, StreamingContext context)
+			: base (info, context)
+		{
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,23 @@
+using System.Data.OleDb;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.UnitOfWork;
+using Welririx.Utilities;
+
+namespace Welririx.CRM
+{
+	/// <summary>
+	/// Concrete collection type; all field access and defaults come from CRMLogTypeCollectionBase.
+	/// </summary>
+	public class CRMLogTypeCollection : CRMLogTypeCollectionBase, ICRMLogTypeCollection
+	{
+		public CRMLogTypeCollection()
+		{
+		}
+		
+		public CRMLogTypeCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+	}
+}

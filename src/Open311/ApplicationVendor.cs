@@ -1,0 +1,380 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Configuration;
+using Welririx.Core.Data;
+using Welririx.Core.Security;
+
+
+namespace Welririx.CRM.Open311
+{
+    ///<summary>
+    ///<para>Represents a physical table stored in the Welririx database called T_CODE_APPLICATIONTYPE. To modify the behavior of this business component, create a custom class and define methods with these exact names. To change the data definition of this business component, first delete the CustomComponents.dll file and then select Generate Code from the Database menu.</para>
+    ///</summary>
+    [Serializable()]
+    public class ApplicationVendor : ApplicationVendorBase, IApplicationVendor
+    {
+		const string AddSavePoint    = "A_654453608326323_11";
+		const string DeleteSavePoint = "D_654453608326323_11";
+		const string UpdateSavePoint = "U_654453608326323_11";
+		
+		///<summary>
+		///<para>Initializes a new instance of the <see cref="ApplicationVendor"/> class.</para>
+		///</summary>
+        public ApplicationVendor() : base() {}
+			
+		///<summary>
+		///<para>Initializes a new instance of the <see cref="ApplicationVendor"/> class.</para>
+		///</summary>
+		///<param name="info">A <see cref="System.Xml.Serialization.IXmlSerializable"/> object that contains the information required to serialize the new instance.</param>
+		///<param name="context">A <see cref="System.Xml.Serialization.IXmlSerializable"/> object that contains the source and destination of the serialized stream associated with the new instance.</param>
+		public ApplicationVendor(SerializationInfo info, StreamingContext context) : base(info, context) {}
+	
+		///<summary>
+		///<para>Adds a new instance of a class derived from the <see cref="ApplicationVendor"/>
+		/// class to the collection.If an error occurs the operation is aborted and an error result is returned.</para>
+		///</summary>
+		///<returns>A <see cref="Welririx.Core.Result"/> class.</returns>
+		///<exception cref="System.Exception">If an error occurred.</exception>
+		public override Result Add()
+		{
+			Result oResult = Result.Success;
+			oResult = BeginTransaction(AddSavePoint);
+			
+			if (oResult.IsSuccess)
+			{
+  				try 
+  				{
+  					oResult = this.AddInternal();
+  					if (oResult.IsSuccess)
+					{
+						oResult = CommitTransaction(AddSavePoint);
+					}
+  					else
+					{
+						oResult = oResult.Add(RollBackTransaction(AddSavePoint));
+					}	
+  				}
+  				catch(Exception errExc)
+  				{
+  					oResult = oResult.Add(RollBackTransaction(AddSavePoint));
+  					oResult = oResult.Add(new Result(2031, ResultSeverity.SystemError, errExc));
+  				}
+			}
+			return oResult;
+		}
+		
+		///<summary>
+		///<para>Removes an instance of a class derived from the <see cref="ApplicationVendor"/>
+		/// object from the database If an error occurs the operation is aborted and an error result is returned.</para>
+		///</summary>
+		///<returns>A <see cref="Welririx.Core.Result"/> class.</returns>
+		///<exception cref="System.Exception">If an error occurred.</exception>
+		public override Result Delete()
+		{
+			Result oResult = Result.Success;
+			oResult = BeginTransaction(DeleteSavePoint);
+			
+			if (oResult.IsSuccess)
+			{
+  				try 
+  				{
+  					oResult = this.DeleteInternal();
+  					if (oResult.IsSuccess)
+					{
+						oResult = CommitTransaction(DeleteSavePoint);
+					}
+  					else
+					{
+						oResult = oResult.Add(RollBackTransaction(DeleteSavePoint));
+					}	
+  				}
+  				catch(Exception errExc)
+  				{
+  					oResult = oResult.Add(RollBackTransaction(DeleteSavePoint));
+  					oResult = oResult.Add(new Result(2033, ResultSeverity.SystemError, errExc));
+  				}
+			}
+			return oResult;
+		}
+		
+		///<summary>
+		///<para>Updates an instance of a class derived from the <see cref="ApplicationVendor"/>
+		/// object in the database If an error occurs the operation is aborted and an error result is returned.</para>
+		///</summary>
+		///<returns>A <see cref="Welririx.Core.Result"/> class.</returns>
+		///<exception cref="System.Exception">If an error occurred.</exception>
+		public override Result Update()
+		{
+			Result oResult = Result.Success;
+			oResult = BeginTransaction(UpdateSavePoint);
+			
+			if (oResult.IsSuccess)
+			{
+  				try 
+  				{
+  					oResult = this.UpdateInternal();
+  					if (oResult.IsSuccess)
+					{
+						oResult = CommitTransaction(UpdateSavePoint);
+					}
+  					else
+					{
+						oResult = oResult.Add(RollBackTransaction(UpdateSavePoint));
+					}	
+  				}
+  				catch(Exception errExc)
+  				{
+  					oResult = oResult.Add(RollBackTransaction(UpdateSavePoint));
+  					oResult = oResult.Add(new Result(2032, ResultSeverity.SystemError, errExc));
+  				}
+			}
+			return oResult;
+		}
+    }
+    
+    /// <summary>
+    /// Provides an implementation for a generated class. This code is generated by a tool.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("Example Corp - Public Sector Rev 8.4.0.0", "8.4.0.0")]
+    public class ApplicationVendorCollectionBase : ComponentCodeCollection, IApplicationVendorCollectionBase
+    {
+        private ApplicationVendorBase.ApplicationVendorBaseData _applicationVendorBaseData =
+            new ApplicationVendorBase.ApplicationVendorBaseData();
+        /// <summary>
+        ///  Initializes a new instance of the "ApplicationVendorCollectionBase" class.
+        /// </summary>
+        public ApplicationVendorCollectionBase()
+        {
+        	this.m_sTableName          = "ApplicationVendor";
+        	#region Add Key Columns
+        	this.KeyColumns.Add(new DBRef(this.m_sTableName, "CODE"));
+        	#endregion
+
+            SetDefaultValues();
+        }
+
+        /// <summary>
+        ///  Initializes a new instance of the "ApplicationVendorCollectionBase" class.
+        /// </summary>
+        /// <param name="info"> </param>
+        /// <param name="context"> </param>
+        public ApplicationVendorCollectionBase(SerializationInfo info, StreamingContext context)
+        : base(info, context)
+        {
+        	this.m_sTableName          = "ApplicationVendor";
+        	#region Add Key Columns
+        	this.KeyColumns.Add(new DBRef(this.m_sTableName, "CODE"));
+        	#endregion
+
+            SetDefaultValues();
+        }
+        #region Properties
+        /// <summary>
+        /// Gets the moniker string to use as the element name when deserializing this class will be serialized with.
+        /// </summary>
+        protected override string ChildMoniker
+        {
+            get { return "Welririx.CRM.Open311.ApplicationVendor"; }
+        }
+
+        /// <summary>
+        /// Get/Set the value for CODE of this class which is mapped to the CODE column in 
+        /// T_CODE_APPLICATIONTYPE table.
+        /// </summary>
+        public virtual string Code
+        {
+            get
+            {
+                return _applicationVendorBaseData.CODE;
+            }
+            set
+            {
+                bool bNotifyParent = false;
+                bool bNotifyPropertyChanged = false;
+            	if (_applicationVendorBaseData.CODE != value)
+            	{
+                    _applicationVendorBaseData.SetDirty("CODE");
+                    bNotifyPropertyChanged = true;
+            		this.IsValid = false;
+                    this.IsLoaded = false;
+                    bNotifyParent = true;
+            	}
+            	if (Component.IsEmptyValue(value))
+            	{
+                    _applicationVendorBaseData.SetNull("CODE");
+                    _applicationVendorBaseData.CODE = NullDefault.StringDefault;
+            	}
+            	else 
+            	{
+                    _applicationVendorBaseData.SetNotNull("CODE");
+                    _applicationVendorBaseData.CODE = value;
+            	}
+            	if (bNotifyParent)
+            	{
+                    NotifyParent();
+            	}
+            	if (bNotifyPropertyChanged)
+            	{
+                    InternalOnPropertyChanged("CODE", _applicationVendorBaseData.CODE);
+            	}
+            }
+        }
+
+		/// <summary>
+        ///<para>Gets the system license that owns this component.</para>
+        ///</summary>
+        public override string SystemLicense
+        {
+            get
+            {
+                return "Open311";
+            }
+        }
+        /// <summary>
+        /// Gets the underlying data for this component.
+        /// </summary>
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
+        public override IComponentData UnderlyingDataStore
+        {
+            get { return _applicationVendorBaseData; }
+        }
+        #endregion
+
+        /// <summary>
+        /// Gets the data value based upon the specified name.
+        /// </summary>
+        /// <param name="name">The name of the data value to Get.</param>
+        /// <returns> </returns>
+        public override object GetDataValue(string name)
+        {
+            object oValue = null;
+
+            switch (name.ToUpper())
+        	{
+        		case "CODE":
+        			oValue = _applicationVendorBaseData.CODE;
+        			break;
+        		default:
+        			oValue = base.GetDataValue(name);
+        			break;
+        	}
+            return oValue;
+        }
+
+        /// <summary>
+        /// Gets the SchemaTable that describes the structure of the database object that holds the
+        /// data for this component.
+        /// </summary>
+        /// <param name="oTable">OK</param>    
+        /// <returns>A result object indicating the success of the method.</returns>
+        public static Result GetSchemaTable(out SchemaTable oTable)
+        {
+            return ApplicationVendorBase.GetSchemaTable(out oTable);
+        }
+
+        /// <summary>
+        /// Gets the SchemaTable that describes the structure of the database object that holds the
+        /// data for this component.
+        /// </summary>
+        /// <param name="oTable">OK</param>    
+        /// <returns>A result object indicating the success of the method.</returns>
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            oTable = null;
+            return ApplicationVendorBase.GetSchemaTable(out oTable);
+        }
+
+        /// <summary>
+        /// Sets the data value as specified by the name.
+        /// </summary>
+        /// <param name="name">The name of the field to Set.</param>
+        /// <param name="value">The value to Set.</param>
+        public override Result SetDataValue(string name, object value)
+        {
+            Result oResult = Result.Success;
+			switch (name.ToUpper())
+        	{
+		        case "CODE":
+		            if (value is string)
+		            {
+						if ((string)value != _applicationVendorBaseData.CODE)
+						{
+            				_applicationVendorBaseData.SetDirty("CODE");
+							this.IsValid = false;
+							this.IsLoaded = false;
+		                    _applicationVendorBaseData.CODE = (string)value;
+		                    NotifyParent();
+                            InternalOnPropertyChanged("CODE", _applicationVendorBaseData.CODE);
+						}
+						
+						if (Component.IsEmptyValue(value))
+						{
+                    		_applicationVendorBaseData.SetNull("CODE");
+						}
+						else 
+						{
+                    		_applicationVendorBaseData.SetNotNull("CODE");
+						}
+		            }
+		            else
+		            {
+			            oResult = new Result(28011, ResultSeverity.ErrorDisplay, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+		            }
+		            break;
+		        default:
+		            oResult = base.SetDataValue(name, value);
+		        	break;
+        	}
+        	
+		    return oResult;
+        }
+
+        /// <summary>
+        /// Sets the default value for all of the properties.
+        /// </summary>
+        public override void SetDefaultValues()
+        {
+            _applicationVendorBaseData.ADDBY = NullDefault.StringDefault;
+            _applicationVendorBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+            _applicationVendorBaseData.APIKEY = NullDefault.StringDefault;
+            _applicationVendorBaseData.CODE = NullDefault.StringDefault;
+            _applicationVendorBaseData.DESCRIPT = NullDefault.StringDefault;
+            _applicationVendorBaseData.EFFDATE = NullDefault.DateTimeDefault;
+            _applicationVendorBaseData.EXPDATE = NullDefault.DateTimeDefault;
+            _applicationVendorBaseData.MODBY = NullDefault.StringDefault;
+            _applicationVendorBaseData.MODDTTM = NullDefault.DateTimeDefault;
+            base.SetDefaultValues();
+        }
+    }
+    
+    ///<summary>
+    ///<para>Represents a physical table stored in the Welririx database called T_CODE_APPLICATIONTYPE.
+    /// To modify the behavior of this business component, create a custom class and define methods with 
+    /// these exact names. To change the data definition of this business component, first delete the 
+    /// CustomComponents.dll file and then select Generate Code from the Database menu.</para>
+    ///</summary>
+    [Serializable()]
+    public class ApplicationVendorCollection : ApplicationVendorCollectionBase, IApplicationVendorCollection
+    {
+        ///<summary>
+        ///<para>Initializes a new instance of the <see cref="ApplicationVendorCollection"/>
+        /// class.</para>
+        ///</summary>
+        public ApplicationVendorCollection() : base() {}
+
+        ///<summary>
+        ///<para>Initializes a new instance of the <see cref="ApplicationVendorCollection"/>
+        /// class.</para>
+        ///</summary>
+        ///<param name="info">A <see cref="System.Xml.Serialization.IXmlSerializable"/> object that
+        /// contains the information required to serialize the new instance.</param>
+        ///<param name="context">A <see cref="System.Xml.Serialization.IXmlSerializable"/> object that
+        /// contains the source and destination of the serialized stream associated with the new 
+        /// instance.</param>
+        public ApplicationVendorCollection(SerializationInfo info, StreamingContext context): base(info, context) {}
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Business;
+using Welririx.Core.Business.BusinessRule;
+
+namespace Welririx.CRM
+{
+	/// <summary>
+	/// Both constructors defer to the base, which sets the table name, the CODE key and the default
+	/// values.
+	/// </summary>
+	[Serializable]
+	public class ToolCollection : ToolCollectionBase, IToolCollection
+	{
+		/// <summary>
+		/// Default Constructor for ToolCollection.
+		/// </summary>
+		public ToolCollection()
+			: base()
+		{
+			// No code here, please use SetDefaultValues() for default values
+		}
+
+		/// <summary> 
+		/// Deserialization constructor for ToolCollection. 
+		/// </summary> 
+		public ToolCollection(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+		{
+			// No code here, please use SetDefaultValues() for default values
+		}
+	}
+}
