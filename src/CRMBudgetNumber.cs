@@ -13,8 +13,6 @@ namespace Welririx.CRM
 	using System.Xml.Serialization;
 
 	using Welririx.Core;
-	using Welririx.Core.Utility;
-	using Welririx.Core.Common;
 
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;

@@ -16,8 +16,6 @@ namespace Welririx.CRM
 	using Welririx.Core.Attributes;
 
 	using Welririx.Core;
-	using Welririx.Core.Utility;
-	using Welririx.Core.Common;
 
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;

@@ -1,6 +1,5 @@
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Bridge;
 
 namespace Welririx.CRM
 {

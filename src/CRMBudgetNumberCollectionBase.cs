@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Bridge;
 
 namespace Welririx.CRM
 {

@@ -5,10 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Attributes;
-using Welririx.Core.Classification.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using CRMDistrictBase=Welririx.CRM.CRMDistrictBase;
 
 namespace Welririx.CRM

@@ -7,7 +7,6 @@ namespace Welririx.CRM
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CRM.CustomerSupport;
-using Welririx.CRM.CustomerSupport.CustomerSupportHandler;
 
 namespace Welririx.CRM
 {

@@ -1,10 +1,7 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Log;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CRM.CustomerSupport;
-using Welririx.CRM.CustomerSupport.CustomerSupportHandler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

@@ -2,13 +2,8 @@ using System;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Log;
-using Welririx.Core.Security;
-using Welririx.CRM.CustomerSupport;
-using Welririx.CRM.CustomerSupport.CustomerSupportHandler;
 
 using Welririx.CRM.Common;
 

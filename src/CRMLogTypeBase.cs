@@ -4,10 +4,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Data;
-using Welririx.Core.Model;
-using Welririx.Core.Transactions;
 using Welririx.Core;
 
 using Welririx.CRM;
@@ -795,7 +792,7 @@ namespace Welririx.CRM
 						{
 							_cRMLogTypeBaseData.SetDirty("DPCOMMENTS_SEARCH");
 							_cRMLogTypeBaseData.DPCOMMENTS_SEARCH = (string)value;
-							InternalOnPropertyChanged("DPCOMMENTS", _cRMLogTypeBaseData.DPCOMMENTS);
+							InternalOnPropertyChanged("DPCOMMENTS_SEARCH", _cRMLogTypeBaseData.DPCOMMENTS_SEARCH);
 						}
 						if (IsEmptyValue(value))
 						{

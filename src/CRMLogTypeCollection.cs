@@ -1,9 +1,6 @@
-using System.Data.OleDb;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.UnitOfWork;
-using Welririx.Utilities;
 
 namespace Welririx.CRM
 {

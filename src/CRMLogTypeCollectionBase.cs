@@ -1,16 +1,11 @@
 using System;
 using System.Data.Common;
 
-using System.Data.OleDb;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.UnitOfWork;
-using Welririx.Utilities;
 
 namespace Welririx.CRM
 {

@@ -5,7 +5,6 @@ namespace Welririx.CRM
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Serialization;
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Xml.Serialization;

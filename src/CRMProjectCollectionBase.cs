@@ -5,13 +5,8 @@ namespace Welririx.CRM
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.SqlTypes;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Serialization;
-	using Welririx.Core.Utilities;
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Resources;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.Serialization;

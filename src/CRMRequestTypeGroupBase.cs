@@ -20,7 +20,7 @@ namespace Welririx.CRM
 
         [Serializable()]
         [GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
-		public class CRMRequestTypeGroupBaseData : ComponentCodeData<CRMRequestTypeGroupBaseData>
+		public class CRMRequestTypeGroupBaseData : ComponentCodeData<CRMRequestTypeGroupBaseData>, IComponentCodeData
         {
             #region Constructors
 

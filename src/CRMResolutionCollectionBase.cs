@@ -7,7 +7,6 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Security;
 using Welririx.Core.Data;
 
 namespace Welririx.CRM 

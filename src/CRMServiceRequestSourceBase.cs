@@ -258,3 +258,118 @@ namespace Welririx.CRM
 	
 	#endregion
 }
+
+namespace Welririx.CRM
+{
+	using System;
+	using System.Runtime.Serialization;
+	using Welririx.Core;
+	using Welririx.Core.Attributes;
+	using Welririx.Core.Business;
+	using Welririx.Core.Data;
+
+	/// <summary>
+	/// Base class for CRMServiceRequestSource: a source service requests come from, the rows of the code table CRM.CRMSOURCE.
+	/// </summary>
+	public abstract class CRMServiceRequestSourceBase : ComponentCode
+	{
+		#region Data
+
+		/// <summary>
+		/// Data class for CRMServiceRequestSourceBase: the standard columns of a code table.
+		/// </summary>
+		[Serializable]
+		public class CRMServiceRequestSourceBaseData : ComponentCodeData<CRMServiceRequestSourceBaseData>
+		{
+			public CRMServiceRequestSourceBaseData() : base(8)
+			{
+			}
+		}
+
+		protected static SchemaTable m_SchemaTable;
+
+		private static object m_SchemaTableSync = new object();
+
+		private CRMServiceRequestSourceBaseData _cRMServiceRequestSourceBaseData = new CRMServiceRequestSourceBaseData();
+
+		#endregion
+
+		#region Constructors
+
+		public CRMServiceRequestSourceBase()
+		{
+			Init("CRMSOURCE", "CRMServiceRequestSource", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = _cRMServiceRequestSourceBaseData;
+			SetDefaultValues();
+		}
+
+		/// <summary>
+		/// Constructor used for serialization
+		/// </summary>
+		public CRMServiceRequestSourceBase(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			Init("CRMSOURCE", "CRMServiceRequestSource", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = _cRMServiceRequestSourceBaseData;
+			SetDefaultValues();
+		}
+
+		#endregion
+
+		#region public override members
+
+		public override string SystemLicense
+		{
+			get { return "Customer Service"; }
+		}
+
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
+		public override IComponentData UnderlyingDataStore
+		{
+			get { return _cRMServiceRequestSourceBaseData; }
+		}
+
+		public override void SetDefaultValues()
+		{
+			_cRMServiceRequestSourceBaseData.ADDBY = NullDefault.StringDefault;
+			_cRMServiceRequestSourceBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+			_cRMServiceRequestSourceBaseData.CODE = NullDefault.StringDefault;
+			_cRMServiceRequestSourceBaseData.DESCRIPT = NullDefault.StringDefault;
+			_cRMServiceRequestSourceBaseData.EFFDATE = NullDefault.DateTimeDefault;
+			_cRMServiceRequestSourceBaseData.EXPDATE = NullDefault.DateTimeDefault;
+			_cRMServiceRequestSourceBaseData.MODBY = NullDefault.StringDefault;
+			_cRMServiceRequestSourceBaseData.MODDTTM = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
+
+		#endregion
+
+		#region Schema
+
+		/// <summary>
+		/// Gets schema table of this class
+		/// </summary>
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				lock (m_SchemaTableSync)
+				{
+					if (m_SchemaTable == null)
+						m_SchemaTable = CreateCodeSchemaTable("CRMSOURCE", "CRM", "CRMServiceRequestSource", "CRM", "Welririx.CRM.CRMServiceRequestSource", 10);
+				}
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			Result result = GetSchemaTable(out oTable);
+			if (result.IsSuccess)
+				result = AppendParentClassColumnsToSchema(ref oTable);
+			return result;
+		}
+
+		#endregion
+	}
+}

@@ -6,9 +6,6 @@ namespace Welririx.CRM {
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
-    using Welririx.Core.Session;
-    using Welririx.Core.Utility;
 
     /// <summary>
     /// The ExtraItem code component.

@@ -14,7 +14,7 @@ namespace Welririx.CRM
   {
     [Serializable]
     [ GeneratedCode( "Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" ) ]
-    public new class ExtraItemBaseData : ComponentCodeData<ExtraItemBaseData>
+    public new class ExtraItemBaseData : ComponentCodeData<ExtraItemBaseData>, IComponentCodeData
     {
 	    public decimal RATE;
 	    public string USGUNIT;

@@ -5,10 +5,6 @@ namespace Welririx.CRM {
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Extensions;
-    using Welririx.Core.Session;
-    using Welririx.Core.Utility;
-    using Welririx.Core.Xml;
 
 
     /// <summary>

@@ -6,8 +6,6 @@ namespace Welririx.CRM {
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
-    using Welririx.Core.Session;
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class ExtraItemCollectionBase : ComponentCodeCollection, IExtraItemCollectionBase {

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
@@ -24,7 +23,7 @@ namespace Welririx.CRM
 		/// </summary>
 		[Serializable()]
 		[GeneratedCode("Vendorco Code Generator Rev 8.4.0.0", "8.4.0.0")]
-		public class ToolBaseData : ComponentCodeData<ToolBaseData>
+		public class ToolBaseData : ComponentCodeData<ToolBaseData>, IComponentCodeData
 		{
 			public decimal RATE; 
 			public string USGUNIT; 

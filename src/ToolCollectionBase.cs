@@ -6,9 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Utilities.SmartSearch;
 
 namespace Welririx.CRM
 {

@@ -4,17 +4,11 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Security.Permissions;
 using System.Diagnostics.CodeAnalysis;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Rules;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.RequestParameters;
-using Welririx.Core.Security;
 
 namespace Welririx.CRM.Open311
 {

@@ -1,0 +1,7 @@
+namespace Welririx.Core
+{
+	/// <summary>A collection of code components.</summary>
+	public interface IComponentCodeCollection
+	{
+	}
+}
