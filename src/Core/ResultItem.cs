@@ -20,7 +20,7 @@ namespace Welririx.Core
 
 		public override string ToString()
 		{
-			return Code + " " + Severity + ": " + Message;
+			return Code + " " + Severity + (string.IsNullOrEmpty(Message) ? string.Empty : ": " + Message);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace Welririx.Core.Business
 	/// named transaction.
 	/// </summary>
 	[Serializable]
-	public abstract class Component : IComponent, IReadOnlyComponent, ISerializable, INotifyPropertyChanged
+	public abstract class Component : IComponent, IReadOnlyComponent, ISerializable, IDeserializationCallback, INotifyPropertyChanged
 	{
 		private static readonly ResourceManager m_Strings = new ResourceManager("Welririx.Core.Strings", typeof(Component).Assembly);
 
@@ -35,7 +35,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Keeps the serialized state until the derived constructors have run; OnDeserialized
+		/// Keeps the serialized state until the derived constructors have run; OnDeserialization
 		/// then restores it.
 		/// </summary>
 		protected Component(SerializationInfo info, StreamingContext context)
@@ -483,8 +483,12 @@ namespace Welririx.Core.Business
 			WriteState(info, string.Empty);
 		}
 
-		[OnDeserialized]
-		private void OnDeserialized(StreamingContext context)
+		/// <summary>
+		/// Restores the serialized state once the derived constructors have set the component up.
+		/// DataContractSerializer calls this for an ISerializable type, where it calls no
+		/// [OnDeserialized] method.
+		/// </summary>
+		void IDeserializationCallback.OnDeserialization(object sender)
 		{
 			if (m_SerializationInfo == null)
 				return;
