@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 namespace Welririx.CRM
 {
 	/// <summary>
-	/// An area of the service territory: an entry of the code table CRM.CRMAREA. Add, Update and Delete run in a
-	/// transaction of their own, as the base component writes them.
+	/// An area of the service territory: an entry of the code table CRM.CRMAREA.
+	/// Add, Update and Delete run in a transaction of their own, as the base component writes them.
 	/// </summary>
 	[Serializable]
 	public class CRMArea : CRMAreaBase

@@ -67,19 +67,6 @@ namespace Welririx.CRM
 			get { return _cRMAreaBaseData; }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_cRMAreaBaseData.ADDBY = NullDefault.StringDefault;
-			_cRMAreaBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_cRMAreaBaseData.CODE = NullDefault.StringDefault;
-			_cRMAreaBaseData.DESCRIPT = NullDefault.StringDefault;
-			_cRMAreaBaseData.EFFDATE = NullDefault.DateTimeDefault;
-			_cRMAreaBaseData.EXPDATE = NullDefault.DateTimeDefault;
-			_cRMAreaBaseData.MODBY = NullDefault.StringDefault;
-			_cRMAreaBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
-		}
-
 		#endregion
 
 		#region Schema

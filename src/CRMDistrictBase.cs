@@ -67,19 +67,6 @@ namespace Welririx.CRM
 			get { return _cRMDistrictBaseData; }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_cRMDistrictBaseData.ADDBY = NullDefault.StringDefault;
-			_cRMDistrictBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_cRMDistrictBaseData.CODE = NullDefault.StringDefault;
-			_cRMDistrictBaseData.DESCRIPT = NullDefault.StringDefault;
-			_cRMDistrictBaseData.EFFDATE = NullDefault.DateTimeDefault;
-			_cRMDistrictBaseData.EXPDATE = NullDefault.DateTimeDefault;
-			_cRMDistrictBaseData.MODBY = NullDefault.StringDefault;
-			_cRMDistrictBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
-		}
-
 		#endregion
 
 		#region Schema

@@ -67,19 +67,6 @@ namespace Welririx.CRM
 			get { return _cRMKnowledgeBaseGroupBaseData; }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_cRMKnowledgeBaseGroupBaseData.ADDBY = NullDefault.StringDefault;
-			_cRMKnowledgeBaseGroupBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_cRMKnowledgeBaseGroupBaseData.CODE = NullDefault.StringDefault;
-			_cRMKnowledgeBaseGroupBaseData.DESCRIPT = NullDefault.StringDefault;
-			_cRMKnowledgeBaseGroupBaseData.EFFDATE = NullDefault.DateTimeDefault;
-			_cRMKnowledgeBaseGroupBaseData.EXPDATE = NullDefault.DateTimeDefault;
-			_cRMKnowledgeBaseGroupBaseData.MODBY = NullDefault.StringDefault;
-			_cRMKnowledgeBaseGroupBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
-		}
-
 		#endregion
 
 		#region Schema

@@ -67,19 +67,6 @@ namespace Welririx.CRM
 			get { return _cRMProjectBaseData; }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_cRMProjectBaseData.ADDBY = NullDefault.StringDefault;
-			_cRMProjectBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_cRMProjectBaseData.CODE = NullDefault.StringDefault;
-			_cRMProjectBaseData.DESCRIPT = NullDefault.StringDefault;
-			_cRMProjectBaseData.EFFDATE = NullDefault.DateTimeDefault;
-			_cRMProjectBaseData.EXPDATE = NullDefault.DateTimeDefault;
-			_cRMProjectBaseData.MODBY = NullDefault.StringDefault;
-			_cRMProjectBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
-		}
-
 		#endregion
 
 		#region Schema

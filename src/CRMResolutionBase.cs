@@ -67,19 +67,6 @@ namespace Welririx.CRM
 			get { return _cRMResolutionBaseData; }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_cRMResolutionBaseData.ADDBY = NullDefault.StringDefault;
-			_cRMResolutionBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_cRMResolutionBaseData.CODE = NullDefault.StringDefault;
-			_cRMResolutionBaseData.DESCRIPT = NullDefault.StringDefault;
-			_cRMResolutionBaseData.EFFDATE = NullDefault.DateTimeDefault;
-			_cRMResolutionBaseData.EXPDATE = NullDefault.DateTimeDefault;
-			_cRMResolutionBaseData.MODBY = NullDefault.StringDefault;
-			_cRMResolutionBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
-		}
-
 		#endregion
 
 		#region Schema

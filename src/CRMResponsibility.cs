@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 namespace Welririx.CRM
 {
 	/// <summary>
-	/// Who is responsible for a service request: an entry of the code table CRM.CRMRESPONSIBILITY. Add, Update and Delete run in a
-	/// transaction of their own, as the base component writes them.
+	/// Who is responsible for a service request: an entry of the code table CRM.CRMRESPONSIBILITY.
+	/// Add, Update and Delete run in a transaction of their own, as the base component writes them.
 	/// </summary>
 	[Serializable]
 	public class CRMResponsibility : CRMResponsibilityBase

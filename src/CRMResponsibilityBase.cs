@@ -67,19 +67,6 @@ namespace Welririx.CRM
 			get { return _cRMResponsibilityBaseData; }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_cRMResponsibilityBaseData.ADDBY = NullDefault.StringDefault;
-			_cRMResponsibilityBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_cRMResponsibilityBaseData.CODE = NullDefault.StringDefault;
-			_cRMResponsibilityBaseData.DESCRIPT = NullDefault.StringDefault;
-			_cRMResponsibilityBaseData.EFFDATE = NullDefault.DateTimeDefault;
-			_cRMResponsibilityBaseData.EXPDATE = NullDefault.DateTimeDefault;
-			_cRMResponsibilityBaseData.MODBY = NullDefault.StringDefault;
-			_cRMResponsibilityBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
-		}
-
 		#endregion
 
 		#region Schema

@@ -62,18 +62,6 @@ namespace Welririx.CRM
 		/// Resets every column of the shared data store to its null default before the base class
 		/// applies its own defaults.
 		/// </summary>
-		public override void SetDefaultValues()
-		{
-			_cRMServiceRequestSourceBaseData.ADDBY = Welririx.Core.Business.NullDefault.StringDefault;
-			_cRMServiceRequestSourceBaseData.ADDDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
-			_cRMServiceRequestSourceBaseData.CODE = Welririx.Core.Business.NullDefault.StringDefault;
-			_cRMServiceRequestSourceBaseData.DESCRIPT = Welririx.Core.Business.NullDefault.StringDefault;
-			_cRMServiceRequestSourceBaseData.EFFDATE = Welririx.Core.Business.NullDefault.DateTimeDefault;
-			_cRMServiceRequestSourceBaseData.EXPDATE = Welririx.Core.Business.NullDefault.DateTimeDefault;
-			_cRMServiceRequestSourceBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
-			_cRMServiceRequestSourceBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
-		}
 
 
 		public virtual string Code 
@@ -326,19 +314,6 @@ namespace Welririx.CRM
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _cRMServiceRequestSourceBaseData; }
-		}
-
-		public override void SetDefaultValues()
-		{
-			_cRMServiceRequestSourceBaseData.ADDBY = NullDefault.StringDefault;
-			_cRMServiceRequestSourceBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_cRMServiceRequestSourceBaseData.CODE = NullDefault.StringDefault;
-			_cRMServiceRequestSourceBaseData.DESCRIPT = NullDefault.StringDefault;
-			_cRMServiceRequestSourceBaseData.EFFDATE = NullDefault.DateTimeDefault;
-			_cRMServiceRequestSourceBaseData.EXPDATE = NullDefault.DateTimeDefault;
-			_cRMServiceRequestSourceBaseData.MODBY = NullDefault.StringDefault;
-			_cRMServiceRequestSourceBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
 		}
 
 		#endregion

@@ -37,20 +37,20 @@ namespace Welririx.Core
 		}
 
 		/// <summary>
-		/// Base of the data store of a code component, holding the standard columns, at first
-		/// empty. A data store with only these columns needs nothing more.
+		/// Base of the data store of a code component, holding the standard columns. A data store
+		/// with only these columns needs nothing more.
 		/// </summary>
 		[Serializable]
 		public abstract class ComponentCodeData<T> : ComponentData<T>, IComponentCodeData where T : ComponentCodeData<T>
 		{
-			public string ADDBY = NullDefault.StringDefault;
-			public DateTime ADDDTTM = NullDefault.DateTimeDefault;
-			public string CODE = NullDefault.StringDefault;
-			public string DESCRIPT = NullDefault.StringDefault;
-			public DateTime EFFDATE = NullDefault.DateTimeDefault;
-			public DateTime EXPDATE = NullDefault.DateTimeDefault;
-			public string MODBY = NullDefault.StringDefault;
-			public DateTime MODDTTM = NullDefault.DateTimeDefault;
+			public string ADDBY;
+			public DateTime ADDDTTM;
+			public string CODE;
+			public string DESCRIPT;
+			public DateTime EFFDATE;
+			public DateTime EXPDATE;
+			public string MODBY;
+			public DateTime MODDTTM;
 
 			protected ComponentCodeData(int columnCount)
 				: base(columnCount)
@@ -223,6 +223,22 @@ namespace Welririx.Core
 		#endregion
 
 		#region Field access by column name
+
+		/// <summary>
+		/// Empties the standard columns; the derived classes empty their own before they call this.
+		/// </summary>
+		public override void SetDefaultValues()
+		{
+			_componentCodeData.ADDBY = NullDefault.StringDefault;
+			_componentCodeData.ADDDTTM = NullDefault.DateTimeDefault;
+			_componentCodeData.CODE = NullDefault.StringDefault;
+			_componentCodeData.DESCRIPT = NullDefault.StringDefault;
+			_componentCodeData.EFFDATE = NullDefault.DateTimeDefault;
+			_componentCodeData.EXPDATE = NullDefault.DateTimeDefault;
+			_componentCodeData.MODBY = NullDefault.StringDefault;
+			_componentCodeData.MODDTTM = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
 
 		/// <summary>
 		/// Reads a column of the data store, loading the row first unless it is the code.

@@ -69,19 +69,6 @@ namespace Welririx.WorkManagement
 			get { return _unitOfMeasureData; }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_unitOfMeasureData.ADDBY = NullDefault.StringDefault;
-			_unitOfMeasureData.ADDDTTM = NullDefault.DateTimeDefault;
-			_unitOfMeasureData.CODE = NullDefault.StringDefault;
-			_unitOfMeasureData.DESCRIPT = NullDefault.StringDefault;
-			_unitOfMeasureData.EFFDATE = NullDefault.DateTimeDefault;
-			_unitOfMeasureData.EXPDATE = NullDefault.DateTimeDefault;
-			_unitOfMeasureData.MODBY = NullDefault.StringDefault;
-			_unitOfMeasureData.MODDTTM = NullDefault.DateTimeDefault;
-			base.SetDefaultValues();
-		}
-
 		#endregion
 
 		#region Schema

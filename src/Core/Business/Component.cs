@@ -175,7 +175,7 @@ namespace Welririx.Core.Business
 			if (result.IsFailure)
 				return result;
 			IComponentData data = UnderlyingDataStore;
-			List<string> changed = table.Columns.Keys.Where(column => data.IsDirty(column) && !table.PrimaryKeyColl.Contains(column)).ToList();
+			List<string> changed = ChangedColumns(table);
 			try
 			{
 				int count = Database.Select(table, table.PrimaryKeyColl, data, Enumerable.Empty<string>(), record => Database.Fill(record, table, data, changed));
@@ -209,6 +209,12 @@ namespace Welririx.Core.Business
 			}
 			IsValid = true;
 			return Result.Success;
+		}
+
+		/// <summary>The columns the caller changed, but for the key.</summary>
+		private List<string> ChangedColumns(SchemaTable table)
+		{
+			return table.Columns.Keys.Where(column => IsDirty(column) && !table.PrimaryKeyColl.Contains(column)).ToList();
 		}
 
 		internal void MarkLoaded()
@@ -376,7 +382,7 @@ namespace Welririx.Core.Business
 			if (result.IsFailure)
 				return result;
 			Stamp(table, "LastModifiedBy", "LastModifiedDateTime");
-			List<string> changed = table.Columns.Keys.Where(column => IsDirty(column) && !table.PrimaryKeyColl.Contains(column)).ToList();
+			List<string> changed = ChangedColumns(table);
 			if (Database.Update(table, UnderlyingDataStore, changed) == 0)
 				return NotFound(table);
 			MarkLoaded();
