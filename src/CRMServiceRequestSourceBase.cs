@@ -62,6 +62,18 @@ namespace Welririx.CRM
 		/// Resets every column of the shared data store to its null default before the base class
 		/// applies its own defaults.
 		/// </summary>
+		public override void SetDefaultValues()
+		{
+			_cRMServiceRequestSourceBaseData.ADDBY = Welririx.Core.Business.NullDefault.StringDefault;
+			_cRMServiceRequestSourceBaseData.ADDDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_cRMServiceRequestSourceBaseData.CODE = Welririx.Core.Business.NullDefault.StringDefault;
+			_cRMServiceRequestSourceBaseData.DESCRIPT = Welririx.Core.Business.NullDefault.StringDefault;
+			_cRMServiceRequestSourceBaseData.EFFDATE = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_cRMServiceRequestSourceBaseData.EXPDATE = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_cRMServiceRequestSourceBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
+			_cRMServiceRequestSourceBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
 
 
 		public virtual string Code 

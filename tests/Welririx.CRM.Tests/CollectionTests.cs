@@ -1,4 +1,5 @@
 using Welririx.Core;
+using Welririx.Core.Business;
 using Welririx.CRM.Open311;
 using Welririx.WorkManagement;
 using Xunit;
@@ -65,6 +66,7 @@ namespace Welririx.CRM.Tests
 			Assert.True(entry.Add().IsSuccess);
 
 			ComponentCodeCollection collection = (ComponentCodeCollection)Activator.CreateInstance(collectionType);
+			Assert.Equal(NullDefault.StringDefault, collection.GetDataValue("CODE"));
 			Assert.True(collection.SetDataValue("CODE", "T4ALL").IsSuccess);
 			Assert.True(collection.Load().IsSuccess);
 			Assert.Equal(1, collection.Count);
