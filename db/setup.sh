@@ -17,7 +17,14 @@ if ! pg_lsclusters -h | grep -q .; then
 	pg_createcluster "$version" main
 fi
 pg_lsclusters -h | while read -r ver cluster port status rest; do
-	[ "$status" = online ] || pg_ctlcluster "$ver" "$cluster" start
+	[ "$status" = online ] && continue
+	# A socket lock left by a postmaster that is gone (say, in a saved machine image) names a PID
+	# that may now be another process; PostgreSQL then refuses to start. Drop it unless it is postgres.
+	lock=/var/run/postgresql/.s.PGSQL.$port.lock
+	if [ -f "$lock" ] && ! tr '\0' ' ' 2>/dev/null <"/proc/$(head -n 1 "$lock")/cmdline" | grep -qw postgres; then
+		rm -f "$lock" "/var/run/postgresql/.s.PGSQL.$port"
+	fi
+	pg_ctlcluster "$ver" "$cluster" start
 done
 
 as_postgres() { runuser -u postgres -- "$@"; }
