@@ -132,7 +132,7 @@ namespace Welririx.CRM
 
 
 
-		#region protected virtual members
+		#region protected override members
 
 
 
@@ -598,17 +598,17 @@ namespace Welririx.CRM
 					{
 						if ((string)value != _cRMBudgetNumberBaseData.ADDBY)
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetDirty("ADDBY");
+							_cRMBudgetNumberBaseData.SetDirty("ADDBY");
 						 _cRMBudgetNumberBaseData.ADDBY = (string)value;
 							InternalOnPropertyChanged("ADDBY", _cRMBudgetNumberBaseData.ADDBY);
 						}
 						if (IsEmptyValue(value))
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNull("ADDBY");
+							_cRMBudgetNumberBaseData.SetNull("ADDBY");
 						}
 						else
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNotNull("ADDBY");
+							_cRMBudgetNumberBaseData.SetNotNull("ADDBY");
 						}
 					}
 					else
@@ -628,17 +628,17 @@ namespace Welririx.CRM
 					{
 						if ((DateTime)value != _cRMBudgetNumberBaseData.ADDDTTM)
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetDirty("ADDDTTM");
+							_cRMBudgetNumberBaseData.SetDirty("ADDDTTM");
 						 _cRMBudgetNumberBaseData.ADDDTTM = (DateTime)value;
 							InternalOnPropertyChanged("ADDDTTM", _cRMBudgetNumberBaseData.ADDDTTM);
 						}
 						if (IsEmptyValue(value))
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNull("ADDDTTM");
+							_cRMBudgetNumberBaseData.SetNull("ADDDTTM");
 						}
 						else
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNotNull("ADDDTTM");
+							_cRMBudgetNumberBaseData.SetNotNull("ADDDTTM");
 						}
 					}
 					else
@@ -654,7 +654,7 @@ namespace Welririx.CRM
 					{
 						if ((string)value != _cRMBudgetNumberBaseData.CODE)
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetDirty("CODE");
+							_cRMBudgetNumberBaseData.SetDirty("CODE");
 							IsValid = false;
 							IsLoaded = false;
 						 _cRMBudgetNumberBaseData.CODE = (string)value;
@@ -663,11 +663,11 @@ namespace Welririx.CRM
 						}
 						if (IsEmptyValue(value))
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNull("CODE");
+							_cRMBudgetNumberBaseData.SetNull("CODE");
 						}
 						else
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNotNull("CODE");
+							_cRMBudgetNumberBaseData.SetNotNull("CODE");
 						}
 					}
 					else
@@ -687,17 +687,17 @@ namespace Welririx.CRM
 					{
 						if ((string)value != _cRMBudgetNumberBaseData.DESCRIPT)
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetDirty("DESCRIPT");
+							_cRMBudgetNumberBaseData.SetDirty("DESCRIPT");
 						 _cRMBudgetNumberBaseData.DESCRIPT = (string)value;
 							InternalOnPropertyChanged("DESCRIPT", _cRMBudgetNumberBaseData.DESCRIPT);
 						}
 						if (IsEmptyValue(value))
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNull("DESCRIPT");
+							_cRMBudgetNumberBaseData.SetNull("DESCRIPT");
 						}
 						else
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNotNull("DESCRIPT");
+							_cRMBudgetNumberBaseData.SetNotNull("DESCRIPT");
 						}
 					}
 					else
@@ -717,17 +717,17 @@ namespace Welririx.CRM
 					{
 						if ((DateTime)value != _cRMBudgetNumberBaseData.EFFDATE)
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetDirty("EFFDATE");
+							_cRMBudgetNumberBaseData.SetDirty("EFFDATE");
 						 _cRMBudgetNumberBaseData.EFFDATE = (DateTime)value;
 							InternalOnPropertyChanged("EFFDATE", _cRMBudgetNumberBaseData.EFFDATE);
 						}
 						if (IsEmptyValue(value))
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNull("EFFDATE");
+							_cRMBudgetNumberBaseData.SetNull("EFFDATE");
 						}
 						else
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNotNull("EFFDATE");
+							_cRMBudgetNumberBaseData.SetNotNull("EFFDATE");
 						}
 					}
 					else
@@ -747,17 +747,17 @@ namespace Welririx.CRM
 					{
 						if ((DateTime)value != _cRMBudgetNumberBaseData.EXPDATE)
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetDirty("EXPDATE");
+							_cRMBudgetNumberBaseData.SetDirty("EXPDATE");
 						 _cRMBudgetNumberBaseData.EXPDATE = (DateTime)value;
 							InternalOnPropertyChanged("EXPDATE", _cRMBudgetNumberBaseData.EXPDATE);
 						}
 						if (IsEmptyValue(value))
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNull("EXPDATE");
+							_cRMBudgetNumberBaseData.SetNull("EXPDATE");
 						}
 						else
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNotNull("EXPDATE");
+							_cRMBudgetNumberBaseData.SetNotNull("EXPDATE");
 						}
 					}
 					else
@@ -777,17 +777,17 @@ namespace Welririx.CRM
 					{
 						if ((string)value != _cRMBudgetNumberBaseData.MODBY)
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetDirty("MODBY");
+							_cRMBudgetNumberBaseData.SetDirty("MODBY");
 						 _cRMBudgetNumberBaseData.MODBY = (string)value;
 							InternalOnPropertyChanged("MODBY", _cRMBudgetNumberBaseData.MODBY);
 						}
 						if (IsEmptyValue(value))
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNull("MODBY");
+							_cRMBudgetNumberBaseData.SetNull("MODBY");
 						}
 						else
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNotNull("MODBY");
+							_cRMBudgetNumberBaseData.SetNotNull("MODBY");
 						}
 					}
 					else
@@ -807,17 +807,17 @@ namespace Welririx.CRM
 					{
 						if ((DateTime)value != _cRMBudgetNumberBaseData.MODDTTM)
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetDirty("MODDTTM");
+							_cRMBudgetNumberBaseData.SetDirty("MODDTTM");
 						 _cRMBudgetNumberBaseData.MODDTTM = (DateTime)value;
 							InternalOnPropertyChanged("MODDTTM", _cRMBudgetNumberBaseData.MODDTTM);
 						}
 						if (IsEmptyValue(value))
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNull("MODDTTM");
+							_cRMBudgetNumberBaseData.SetNull("MODDTTM");
 						}
 						else
 						{
-							((ComponentData<CRMBudgetNumberBaseData>)_cRMBudgetNumberBaseData).SetNotNull("MODDTTM");
+							_cRMBudgetNumberBaseData.SetNotNull("MODDTTM");
 						}
 					}
 					else

@@ -133,7 +133,7 @@ namespace Welririx.CRM
                 IsLoaded = false;
                 _cRMBudgetNumberBaseData.CODE = (string)value;
                 NotifyParent();
-                InternalOnPropertyChanged("CODE", (object)_cRMBudgetNumberBaseData.CODE);
+                InternalOnPropertyChanged("CODE", _cRMBudgetNumberBaseData.CODE);
             }
 
             // Unlike the Code setter, an empty string is stored as given, with only the null flag

@@ -60,7 +60,7 @@ namespace Welririx.CRM
             }
             set
             {
-                bool silentValidate = false;
+                bool notifyParent = false;
                 bool notify = false;
                 if (this._cRMDistrictBaseData.CODE != value)
                 {
@@ -68,7 +68,7 @@ namespace Welririx.CRM
                     notify = true;
                     IsValid = false;
                     IsLoaded = false;
-                    silentValidate = true;
+                    notifyParent = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
@@ -80,7 +80,7 @@ namespace Welririx.CRM
                     this._cRMDistrictBaseData.SetNotNull("CODE");
                     this._cRMDistrictBaseData.CODE = value;
                 }
-                if (silentValidate)
+                if (notifyParent)
                 {
                     NotifyParent();
                 }

@@ -43,38 +43,38 @@ namespace Welririx.CRM
 			/// Used to retrieve the index of a column's value in the DataArray
 			/// </summary>
 			/// <param name="name">This should be the ColumnName and case does not matter</param>
-			/// <returns>integer that represnents the index of the value to use in the DataArray</returns>
+			/// <returns>integer that represents the index of the value to use in the DataArray</returns>
 			public override int GetColumnIndex(string name)
 			{
-				int rValue = -1;
+				int index = -1;
 				switch (name.ToUpper())
 				{
 					case "ADDBY":
-						rValue = 0;
+						index = 0;
 						break;
 					case "ADDDTTM":
-						rValue = 1;
+						index = 1;
 						break;
 					case "CODE":
-						rValue = 2;
+						index = 2;
 						break;
 					case "DESCRIPT":
-						rValue = 3;
+						index = 3;
 						break;
 					case "EFFDATE":
-						rValue = 4;
+						index = 4;
 						break;
 					case "EXPDATE":
-						rValue = 5;
+						index = 5;
 						break;
 					case "MODBY":
-						rValue = 6;
+						index = 6;
 						break;
 					case "MODDTTM":
-						rValue = 7;
+						index = 7;
 						break;
 				}
-				return rValue;
+				return index;
 			}
 
 			// Copy
@@ -90,7 +90,7 @@ namespace Welririx.CRM
 				to.MODDTTM = from.MODDTTM;
 			}
 
-			#region Additional Properties
+			#region IComponentCodeData Members
 			System.DateTime IComponentCodeData.ADDDTTM
 			{
 				get
@@ -179,11 +179,11 @@ namespace Welririx.CRM
 					DESCRIPT = value;
 				}
 			}
-			#endregion	// Additional Properties
+			#endregion	// IComponentCodeData Members
 		}
 		#endregion //DATASTORE
 
-		#region "Component Interface"
+		#region Component Interface
 
 		public override bool IsEffective
 		{
@@ -220,7 +220,7 @@ namespace Welririx.CRM
 			}
 		}
 
-		#endregion //Component INterface
+		#endregion //Component Interface
 
 		#region Check Methods
 		protected override Result CheckAllRequired()

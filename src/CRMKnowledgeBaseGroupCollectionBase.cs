@@ -125,7 +125,7 @@ namespace Welririx.CRM
 		#endregion
 
 
-		#region Public Band static methods
+		#region Public and static methods
 
 		/// <summary>Will return a value in the datastore for a given name.</summary>
 		/// <param name="name">The name of the properties that holds the data.</param>
@@ -134,8 +134,7 @@ namespace Welririx.CRM
 		{
 			object retVal = null;
 
-		 string enumUpperName = name.ToUpper();
-		 switch (enumUpperName)
+		 switch (name.ToUpper())
 			{
 			case "CODE":
 				retVal = _cRMKnowledgeBaseGroupBaseData.CODE;
@@ -219,6 +218,6 @@ namespace Welririx.CRM
 
 		base.SetDefaultValues ();
 		}
-		#endregion // Public Band static methods
+		#endregion // Public and static methods
 	}
 }

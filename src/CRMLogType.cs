@@ -32,7 +32,7 @@ namespace Welririx.CRM
 					// On failure the rollback result is appended to the failure, so the caller
 					// sees both instead of just the rollback outcome.
 					result = AddInternal();
-					if (result.IsSuccess == true)
+					if (result.IsSuccess)
 						result = CommitTransaction("A_1050_3348");
 					else
 
@@ -58,7 +58,7 @@ namespace Welririx.CRM
 				try
 				{
 					result = UpdateInternal();
-					if (result.IsSuccess == true)
+					if (result.IsSuccess)
 						result = CommitTransaction("U_1050_3348");
 					else
 
@@ -82,7 +82,7 @@ namespace Welririx.CRM
 				try
 				{
 					result = DeleteInternal();
-					if (result.IsSuccess == true)
+					if (result.IsSuccess)
 						result = CommitTransaction("D_1050_3348");
 					else
 

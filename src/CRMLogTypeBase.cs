@@ -91,7 +91,7 @@ namespace Welririx.CRM
 				}
 
 			}
-	} // end DPCOMMENTS property
+	} // end DynamicPORTALComments property
 
 		public virtual bool ShowInDynamicPORTAL
 		{
@@ -387,16 +387,16 @@ namespace Welririx.CRM
 					if (m_SchemaTable == null)
 					{
 
-						SchemaTable newShemaTable = new SchemaTable();
+						SchemaTable newSchemaTable = new SchemaTable();
             
 						// Set the necessary values on the new schema table
-						newShemaTable.Name = "CRMLOGTYPE";
-						newShemaTable.Owner = "CRM";
-						newShemaTable.CommonID = "CRMLogType";
-						newShemaTable.ProductFamily = "CRM";
-						newShemaTable.HasNullRec = true;
-						newShemaTable.Moniker = "Welririx.CRM.CRMLogType";
-						newShemaTable.TableType = TableType.VirtualBase | TableType.Class | TableType.Root;
+						newSchemaTable.Name = "CRMLOGTYPE";
+						newSchemaTable.Owner = "CRM";
+						newSchemaTable.CommonID = "CRMLogType";
+						newSchemaTable.ProductFamily = "CRM";
+						newSchemaTable.HasNullRec = true;
+						newSchemaTable.Moniker = "Welririx.CRM.CRMLogType";
+						newSchemaTable.TableType = TableType.VirtualBase | TableType.Class | TableType.Root;
 
 					
 
@@ -409,13 +409,13 @@ namespace Welririx.CRM
 						sc.Name = "ADDBY";
 						sc.CommonID = "AddedBy";
 						sc.DataType = "V";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 30;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 0;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("ADDBY", sc);
+						newSchemaTable.Columns.Add("ADDBY", sc);
 
 
 						// Column for ADDDTTM
@@ -423,13 +423,13 @@ namespace Welririx.CRM
 						sc.Name = "ADDDTTM";
 						sc.CommonID = "AddedDateTime";
 						sc.DataType = "T";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 0;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 0;					
 						sc.DefaultValue = @"GETDATE()";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("ADDDTTM", sc);
+						newSchemaTable.Columns.Add("ADDDTTM", sc);
 
 
 						// Column for CODE
@@ -437,15 +437,15 @@ namespace Welririx.CRM
 						sc.Name = "CODE";
 						sc.CommonID = "Code";
 						sc.DataType = "V";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 10;
 						sc.UseSearchOrder = 1;
 						sc.ShowSearchOrder = 1;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
 						sc.Key = "PRIMARY";
-						newShemaTable.PrimaryKeyColl.Add("CODE");
-						newShemaTable.Columns.Add("CODE", sc);
+						newSchemaTable.PrimaryKeyColl.Add("CODE");
+						newSchemaTable.Columns.Add("CODE", sc);
 
 
 						// Column for DESCRIPT
@@ -453,13 +453,13 @@ namespace Welririx.CRM
 						sc.Name = "DESCRIPT";
 						sc.CommonID = "Description";
 						sc.DataType = "V";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 300;
 						sc.UseSearchOrder = 2;
 						sc.ShowSearchOrder = 2;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("DESCRIPT", sc);
+						newSchemaTable.Columns.Add("DESCRIPT", sc);
 
 
 						// Column for DPCOMMENTS
@@ -467,13 +467,13 @@ namespace Welririx.CRM
 						sc.Name = "DPCOMMENTS";
 						sc.CommonID = "DynamicPORTALComments";
 						sc.DataType = "L";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 0;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 6;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("DPCOMMENTS", sc);
+						newSchemaTable.Columns.Add("DPCOMMENTS", sc);
 
 
 						// Column for DPCOMMENTS_SEARCH
@@ -481,13 +481,13 @@ namespace Welririx.CRM
 						sc.Name = "DPCOMMENTS_SEARCH";
 						sc.CommonID = "";
 						sc.DataType = "V";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 2000;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 0;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("DPCOMMENTS_SEARCH", sc);
+						newSchemaTable.Columns.Add("DPCOMMENTS_SEARCH", sc);
 
 
 						// Column for EFFDATE
@@ -495,13 +495,13 @@ namespace Welririx.CRM
 						sc.Name = "EFFDATE";
 						sc.CommonID = "EffectiveDate";
 						sc.DataType = "T";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 0;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 3;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("EFFDATE", sc);
+						newSchemaTable.Columns.Add("EFFDATE", sc);
 
 
 						// Column for EXPDATE
@@ -509,13 +509,13 @@ namespace Welririx.CRM
 						sc.Name = "EXPDATE";
 						sc.CommonID = "ExpireDate";
 						sc.DataType = "T";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 0;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 4;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("EXPDATE", sc);
+						newSchemaTable.Columns.Add("EXPDATE", sc);
 
 
 						// Column for MODBY
@@ -523,13 +523,13 @@ namespace Welririx.CRM
 						sc.Name = "MODBY";
 						sc.CommonID = "LastModifiedBy";
 						sc.DataType = "V";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 30;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 0;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("MODBY", sc);
+						newSchemaTable.Columns.Add("MODBY", sc);
 
 
 						// Column for MODDTTM
@@ -537,13 +537,13 @@ namespace Welririx.CRM
 						sc.Name = "MODDTTM";
 						sc.CommonID = "LastModifiedDateTime";
 						sc.DataType = "T";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 0;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 0;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("MODDTTM", sc);
+						newSchemaTable.Columns.Add("MODDTTM", sc);
 
 
 						// Column for DPDISPLAY
@@ -551,13 +551,13 @@ namespace Welririx.CRM
 						sc.Name = "DPDISPLAY";
 						sc.CommonID = "ShowInDynamicPORTAL";
 						sc.DataType = "V";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 1;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 5;					
 						sc.DefaultValue = @"N";
 						sc.HasCheckConstraint = true;
-						newShemaTable.Columns.Add("DPDISPLAY", sc);
+						newSchemaTable.Columns.Add("DPDISPLAY", sc);
 
 
 						// Column for TYPEKEY
@@ -565,15 +565,15 @@ namespace Welririx.CRM
 						sc.Name = "TYPEKEY";
 						sc.CommonID = "TypeKey";
 						sc.DataType = "I";
-						sc.ParentObject = newShemaTable;
+						sc.ParentObject = newSchemaTable;
 						sc.Length = 0;
 						sc.UseSearchOrder = 0;
 						sc.ShowSearchOrder = 0;					
 						sc.DefaultValue = @"";
 						sc.HasCheckConstraint = false;
-						newShemaTable.Columns.Add("TYPEKEY", sc);
+						newSchemaTable.Columns.Add("TYPEKEY", sc);
            
-						m_SchemaTable = newShemaTable;
+						m_SchemaTable = newSchemaTable;
 
 					}
             

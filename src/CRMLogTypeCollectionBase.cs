@@ -107,7 +107,7 @@ namespace Welririx.CRM
 				case "CODE":
 				{
 					value =  _cRMLogTypeBaseData.CODE;
-					break;;
+					break;
 				}
 				default :
 				{
@@ -160,10 +160,10 @@ namespace Welririx.CRM
 				{
 					result = new Result(28011, ResultSeverity.UnExpected, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value)}));
 				}
-				break;;
+				break;
 				default :
 					result = base.SetDataValue(name, value);
-					break;;
+					break;
 			}
 			return result;
 		}

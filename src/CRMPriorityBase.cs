@@ -15,7 +15,7 @@ namespace Welririx .CRM
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class CRMPriorityBase:ComponentCode, ICRMPriorityBase
     {
-        #region Private Constructor                               ...
+        #region Private Members                                   ...
 
         protected static SchemaTable m_SchemaTable;
 
@@ -31,7 +31,7 @@ namespace Welririx .CRM
             base.Init("CRMPRIORITY", "CRMPriority", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
 
             // Bind the data store to the component
-            _componentCodeData = (CRMPriorityBaseData)_cRMPriorityBaseData;
+            _componentCodeData = _cRMPriorityBaseData;
 
             // Setup the component's default values
             this.SetDefaultValues();
@@ -44,7 +44,7 @@ namespace Welririx .CRM
             base.Init("CRMPRIORITY", "CRMPriority", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
    
             // Bind the data store to the component
-            _componentCodeData = (CRMPriorityBaseData)_cRMPriorityBaseData;
+            _componentCodeData = _cRMPriorityBaseData;
 
             // Setup the component's default values
             this.SetDefaultValues();
@@ -52,7 +52,7 @@ namespace Welririx .CRM
         }
         #endregion
 
-        #region Overidden Properties                              ...
+        #region Overridden Properties                              ...
         
         /// <seealso cref="Welririx.Core.Business.Component">Component.IsEffective</seealso>    
         // component is effective if the current date is between the EffectiveDate and ExpireDate

@@ -70,19 +70,19 @@ namespace Welririx.CRM
 			}
 			set
 			{
-				bool fireChanged = false;
 				bool fireParentChanged = false;
+				bool fireChanged = false;
 				// Track the changed value to the data store.
 				if (this._cRMProjectBaseData.CODE != value)
 				{
 					this._cRMProjectBaseData.SetDirty("CODE");
-					fireParentChanged = true;
+					fireChanged = true;
 					// Invalidate the object if the value changes
 					this.IsValid = false;
 					// Mark the object as not loaded if a primary key changes
 					this.IsLoaded = false;
 					// Mark the parent as dirty
-					fireChanged = true;
+					fireParentChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -95,12 +95,12 @@ namespace Welririx.CRM
 					this._cRMProjectBaseData.CODE = value;
 				}
 				
-				if (fireChanged)
+				if (fireParentChanged)
 				{
 					this.NotifyParent();
 				}
 				
-				if (fireParentChanged)
+				if (fireChanged)
 				{
 					this.InternalOnPropertyChanged("CODE", this._cRMProjectBaseData.CODE);
 				}
@@ -284,7 +284,7 @@ namespace Welririx.CRM
 			this._cRMProjectBaseData.MODBY = NullDefault.StringDefault;
 			this._cRMProjectBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			base.SetDefaultValues();
-		} // SetDefaultsValues
+		} // SetDefaultValues
 		#endregion 
 	} // CRMProjectCollectionBase
 }

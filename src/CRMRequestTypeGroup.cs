@@ -44,7 +44,7 @@ namespace Welririx.CRM
             // calls must use the one string.
             returnValue = this.BeginTransaction("A_1050_3751");
 
-            if (returnValue.IsSuccess == true)
+            if (returnValue.IsSuccess)
             {
                 try
                 {
@@ -52,7 +52,7 @@ namespace Welririx.CRM
 
                     // A failed AddInternal rolls back and adds the rollback result to the failure,
                     // so the caller sees both outcomes in one Result.
-                    if (returnValue.IsSuccess == true)
+                    if (returnValue.IsSuccess)
                         returnValue = this.CommitTransaction("A_1050_3751");
                     else
                         returnValue += this.RollBackTransaction("A_1050_3751");
@@ -82,13 +82,13 @@ namespace Welririx.CRM
             // returned as it stands.
             returnValue = this.BeginTransaction("U_1050_3751");
 
-            if (returnValue.IsSuccess == true)
+            if (returnValue.IsSuccess)
             {
                 try
                 {
                     returnValue = this.UpdateInternal();
 
-                    if (returnValue.IsSuccess == true)
+                    if (returnValue.IsSuccess)
                         returnValue = this.CommitTransaction("U_1050_3751");
                     else
                         returnValue += this.RollBackTransaction("U_1050_3751");
@@ -116,7 +116,7 @@ namespace Welririx.CRM
 
             returnValue = this.BeginTransaction("D_1050_3751");
 
-            if (returnValue.IsSuccess == true)
+            if (returnValue.IsSuccess)
             {
                 try
                 {
@@ -124,7 +124,7 @@ namespace Welririx.CRM
                     // Update, and an exception is reported as error 2033.
                     returnValue = this.DeleteInternal();
                     
-                    if (returnValue.IsSuccess == true)
+                    if (returnValue.IsSuccess)
                         returnValue = this.CommitTransaction("D_1050_3751");
                     else
                         returnValue += this.RollBackTransaction("D_1050_3751");

@@ -228,7 +228,7 @@ namespace Welririx.CRM
 
         #region Public Methods
 
-        #region Some overriden component base methods
+        #region Overridden component base methods
 
         /// <summary>
         /// Checks to make sure all required properties are not empty
@@ -255,7 +255,7 @@ namespace Welririx.CRM
 
         #endregion
 
-        #region Overriden methods
+        #region Overridden methods
 
         /// <summary>
         /// Gets the value of the specified property for this Component.
@@ -535,7 +535,7 @@ namespace Welririx.CRM
 
             returnValue = GetSchemaTable(out oTable);
 
-            if (returnValue.IsSuccess == true)
+            if (returnValue.IsSuccess)
                 returnValue = AppendParentClassColumnsToSchema(ref oTable);
 
             return returnValue;

@@ -43,15 +43,15 @@ namespace Welririx.CRM
 			}
 			set
 			{
-				bool __OldPropertyChanged = false;
-				bool __PropertyChanged = false;
+				bool notifyParent = false;
+				bool propertyChanged = false;
 				if (_cRMResponsibilityBaseData.CODE != value)
 				{
-					__PropertyChanged = true;
+					propertyChanged = true;
 					_cRMResponsibilityBaseData.SetDirty("CODE");
 					IsValid = false;
 					IsLoaded = false;
-					__OldPropertyChanged = true;
+					notifyParent = true;
 				}
     			if (IsEmptyValue(value))
     			{
@@ -64,12 +64,12 @@ namespace Welririx.CRM
 					_cRMResponsibilityBaseData.CODE = value;
 				}
 				
-				if (__OldPropertyChanged == true)
+				if (notifyParent)
 				{
 					NotifyParent();	
 				}
 				
-				if (__PropertyChanged == true)
+				if (propertyChanged)
     			{
     				InternalOnPropertyChanged("CODE",_cRMResponsibilityBaseData.CODE);
     			}

@@ -118,7 +118,7 @@ namespace Welririx.CRM
 		}
 
 
-		#region Column Decorrelation
+		#region Column Accessors
 
 		/// <summary>
 		/// This function gets the data value for the specified column name.

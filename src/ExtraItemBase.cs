@@ -14,7 +14,7 @@ namespace Welririx.CRM
   {
     [Serializable]
     [ GeneratedCode( "Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" ) ]
-    public new class ExtraItemBaseData : ComponentCodeData<ExtraItemBaseData>, IComponentCodeData
+    public class ExtraItemBaseData : ComponentCodeData<ExtraItemBaseData>, IComponentCodeData
     {
 	    public decimal RATE;
 	    public string USGUNIT;
@@ -186,25 +186,25 @@ namespace Welririx.CRM
 			  }
 
 				Result result = null;
-				IComponent oTempObj = null;
+				IComponent oUsageUnit = null;
 
 		    if(_extraItemBaseData.USGUNIT == NullDefault.StringDefault)
 				{
 				  _extraItemBaseData.USGUNIT = " ";
 					_extraItemBaseData.SetNotNull("USGUNIT");
 				}
-		    result = GetChild("Welririx.WorkManagement.UnitOfMeasure", "UsageUnit", ref oTempObj, true);
+		    result = GetChild("Welririx.WorkManagement.UnitOfMeasure", "UsageUnit", ref oUsageUnit, true);
 		    if (result[0].Code == 30L)
 		    {
-		      ((IUnitOfMeasure)oTempObj).Code = _extraItemBaseData.USGUNIT;
+		      ((IUnitOfMeasure)oUsageUnit).Code = _extraItemBaseData.USGUNIT;
 		    }
-			  else if( oTempObj != null )
+			  else if( oUsageUnit != null )
 			  {
-					_extraItemBaseData.USGUNIT = ((IUnitOfMeasure)oTempObj).Code;
+					_extraItemBaseData.USGUNIT = ((IUnitOfMeasure)oUsageUnit).Code;
 			    InternalOnPropertyChanged("USGUNIT", _extraItemBaseData.USGUNIT);
 			  }
 
-			  return (IUnitOfMeasure)oTempObj;
+			  return (IUnitOfMeasure)oUsageUnit;
 		  }
 		  set
 		  {

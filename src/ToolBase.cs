@@ -238,12 +238,12 @@ namespace Welririx.CRM
 			{
 				if (CanAutoLoad("USGUNIT")) {	LoadByKey(); }
 				bool bCallChanged = false;
-				if (((value == null) && (_toolBaseData.USGUNIT != NullDefault.StringDefault)) || ((value != null) && (_toolBaseData.USGUNIT != ((IUnitOfMeasure)value).Code))) 
+				if (((value == null) && (_toolBaseData.USGUNIT != NullDefault.StringDefault)) || ((value != null) && (_toolBaseData.USGUNIT != value.Code))) 
 				{ 
 					_toolBaseData.SetDirty("USGUNIT");
 					bCallChanged = true;
 				}
-				if ((value == null) || (((IUnitOfMeasure)value).Code == ""))
+				if ((value == null) || (value.Code == ""))
 				{
 					RemoveChild("Welririx.WorkManagement.UnitOfMeasure", "UsageUnit"); 
 					_toolBaseData.USGUNIT = " ";
@@ -251,7 +251,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.WorkManagement.UnitOfMeasure", "UsageUnit", value);
-					_toolBaseData.USGUNIT = ((IUnitOfMeasure)value).Code;
+					_toolBaseData.USGUNIT = value.Code;
 				}
 				_toolBaseData.SetNotNull("USGUNIT");
 				if (bCallChanged) {	InternalOnPropertyChanged("USGUNIT", _toolBaseData.USGUNIT); }
@@ -312,7 +312,7 @@ namespace Welririx.CRM
 
 			if (UsageUnit != null)
 			{
-				tmpResult = ((IComponent)UsageUnit).CheckInDatabase();
+				tmpResult = UsageUnit.CheckInDatabase();
 				if (!tmpResult.IsSuccess)
 				{
 					result = result.Add(new Result(6643000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","UsageUnit"))); //# The selected {0} is not a valid record.
@@ -322,7 +322,7 @@ namespace Welririx.CRM
 				{
 					if (IsDirty("USGUNIT"))
 					{
-						if (!((IComponent)UsageUnit).IsEffective && ((IReadOnlyComponent)UsageUnit).IsLoaded)
+						if (!UsageUnit.IsEffective && UsageUnit.IsLoaded)
 						{
 							result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","UsageUnit"))); // The component '{0}' is not yet effective.
 						}
@@ -403,14 +403,14 @@ namespace Welririx.CRM
 
 			if (!oFKRelationships.ContainsKey("FK_WOCRMTOOL_USGUNIT1"))
 			{
-				Welririx.Core.Data.CRelation oFKCRelationship1 = new Welririx.Core.Data.CRelation();
-				oFKCRelationship1.Name = "FK_WOCRMTOOL_USGUNIT";
-				oFKCRelationship1.FromProdFamAndTable = "CRM.CRMTOOL";
-				oFKCRelationship1.FromKey = "USGUNIT";
-				oFKCRelationship1.ToProdFamAndTable = "WorkManagement.UNITOFMEASURE";
-				oFKCRelationship1.ToKey = "CODE";
-				oFKCRelationship1.CommonID = "Tools";
-				oFKRelationships.Add("FK_WOCRMTOOL_USGUNIT1", oFKCRelationship1);
+				Welririx.Core.Data.CRelation oFKRelationship = new Welririx.Core.Data.CRelation();
+				oFKRelationship.Name = "FK_WOCRMTOOL_USGUNIT";
+				oFKRelationship.FromProdFamAndTable = "CRM.CRMTOOL";
+				oFKRelationship.FromKey = "USGUNIT";
+				oFKRelationship.ToProdFamAndTable = "WorkManagement.UNITOFMEASURE";
+				oFKRelationship.ToKey = "CODE";
+				oFKRelationship.CommonID = "Tools";
+				oFKRelationships.Add("FK_WOCRMTOOL_USGUNIT1", oFKRelationship);
 			}
 
 			return (result);
@@ -440,139 +440,139 @@ namespace Welririx.CRM
 						schemaTable.TableType           = TableType.TransactionReferenceComponent;
 
 						//	Schema column for table CRMTOOL - ADDBY
-						SchemaColumn schemaColumn1      = new SchemaColumn();
-						schemaColumn1.Name                = "ADDBY";
-						schemaColumn1.CommonID            = "AddedBy";
-						schemaColumn1.DataType            = "V";
-						schemaColumn1.ParentObject        = schemaTable;
-						schemaColumn1.Length              = 30;
-						schemaColumn1.UseSearchOrder      = 0;
-						schemaColumn1.ShowSearchOrder     = 0;
-						schemaColumn1.DefaultValue        = "";
-						schemaColumn1.HasCheckConstraint  = false;
-						schemaTable.Columns.Add("ADDBY", schemaColumn1);
+						SchemaColumn addByColumn      = new SchemaColumn();
+						addByColumn.Name                = "ADDBY";
+						addByColumn.CommonID            = "AddedBy";
+						addByColumn.DataType            = "V";
+						addByColumn.ParentObject        = schemaTable;
+						addByColumn.Length              = 30;
+						addByColumn.UseSearchOrder      = 0;
+						addByColumn.ShowSearchOrder     = 0;
+						addByColumn.DefaultValue        = "";
+						addByColumn.HasCheckConstraint  = false;
+						schemaTable.Columns.Add("ADDBY", addByColumn);
 
 						//	Schema column for table CRMTOOL - ADDDTTM
-						SchemaColumn schemaColumn2      = new SchemaColumn();
-						schemaColumn2.Name                = "ADDDTTM";
-						schemaColumn2.CommonID            = "AddedDateTime";
-						schemaColumn2.DataType            = "T";
-						schemaColumn2.ParentObject        = schemaTable;
-						schemaColumn2.Length              = 0;
-						schemaColumn2.UseSearchOrder      = 0;
-						schemaColumn2.ShowSearchOrder     = 0;
-						schemaColumn2.DefaultValue        = "GETDATE()";
-						schemaColumn2.HasCheckConstraint  = false;
-						schemaTable.Columns.Add("ADDDTTM", schemaColumn2);
+						SchemaColumn addDateTimeColumn      = new SchemaColumn();
+						addDateTimeColumn.Name                = "ADDDTTM";
+						addDateTimeColumn.CommonID            = "AddedDateTime";
+						addDateTimeColumn.DataType            = "T";
+						addDateTimeColumn.ParentObject        = schemaTable;
+						addDateTimeColumn.Length              = 0;
+						addDateTimeColumn.UseSearchOrder      = 0;
+						addDateTimeColumn.ShowSearchOrder     = 0;
+						addDateTimeColumn.DefaultValue        = "GETDATE()";
+						addDateTimeColumn.HasCheckConstraint  = false;
+						schemaTable.Columns.Add("ADDDTTM", addDateTimeColumn);
 
 						//	Schema column for table CRMTOOL - CODE
-						SchemaColumn schemaColumn3      = new SchemaColumn();
-						schemaColumn3.Name                = "CODE";
-						schemaColumn3.CommonID            = "Code";
-						schemaColumn3.DataType            = "V";
-						schemaColumn3.ParentObject        = schemaTable;
-						schemaColumn3.Length              = 10;
-						schemaColumn3.UseSearchOrder      = 1;
-						schemaColumn3.ShowSearchOrder     = 1;
-						schemaColumn3.DefaultValue        = "";
-						schemaColumn3.HasCheckConstraint  = false;
-						schemaColumn3.Key               = "PRIMARY";
+						SchemaColumn codeColumn      = new SchemaColumn();
+						codeColumn.Name                = "CODE";
+						codeColumn.CommonID            = "Code";
+						codeColumn.DataType            = "V";
+						codeColumn.ParentObject        = schemaTable;
+						codeColumn.Length              = 10;
+						codeColumn.UseSearchOrder      = 1;
+						codeColumn.ShowSearchOrder     = 1;
+						codeColumn.DefaultValue        = "";
+						codeColumn.HasCheckConstraint  = false;
+						codeColumn.Key               = "PRIMARY";
 						schemaTable.PrimaryKeyColl.Add("CODE");
-						schemaTable.Columns.Add("CODE", schemaColumn3);
+						schemaTable.Columns.Add("CODE", codeColumn);
 
 						//	Schema column for table CRMTOOL - DESCRIPT
-						SchemaColumn schemaColumn4      = new SchemaColumn();
-						schemaColumn4.Name                = "DESCRIPT";
-						schemaColumn4.CommonID            = "Description";
-						schemaColumn4.DataType            = "V";
-						schemaColumn4.ParentObject        = schemaTable;
-						schemaColumn4.Length              = 300;
-						schemaColumn4.UseSearchOrder      = 2;
-						schemaColumn4.ShowSearchOrder     = 2;
-						schemaColumn4.DefaultValue        = "";
-						schemaColumn4.HasCheckConstraint  = false;
-						schemaTable.Columns.Add("DESCRIPT", schemaColumn4);
+						SchemaColumn descriptionColumn      = new SchemaColumn();
+						descriptionColumn.Name                = "DESCRIPT";
+						descriptionColumn.CommonID            = "Description";
+						descriptionColumn.DataType            = "V";
+						descriptionColumn.ParentObject        = schemaTable;
+						descriptionColumn.Length              = 300;
+						descriptionColumn.UseSearchOrder      = 2;
+						descriptionColumn.ShowSearchOrder     = 2;
+						descriptionColumn.DefaultValue        = "";
+						descriptionColumn.HasCheckConstraint  = false;
+						schemaTable.Columns.Add("DESCRIPT", descriptionColumn);
 
 						//	Schema column for table CRMTOOL - EFFDATE
-						SchemaColumn schemaColumn5      = new SchemaColumn();
-						schemaColumn5.Name                = "EFFDATE";
-						schemaColumn5.CommonID            = "EffectiveDate";
-						schemaColumn5.DataType            = "T";
-						schemaColumn5.ParentObject        = schemaTable;
-						schemaColumn5.Length              = 0;
-						schemaColumn5.UseSearchOrder      = 0;
-						schemaColumn5.ShowSearchOrder     = 3;
-						schemaColumn5.DefaultValue        = "";
-						schemaColumn5.HasCheckConstraint  = false;
-						schemaTable.Columns.Add("EFFDATE", schemaColumn5);
+						SchemaColumn effectiveDateColumn      = new SchemaColumn();
+						effectiveDateColumn.Name                = "EFFDATE";
+						effectiveDateColumn.CommonID            = "EffectiveDate";
+						effectiveDateColumn.DataType            = "T";
+						effectiveDateColumn.ParentObject        = schemaTable;
+						effectiveDateColumn.Length              = 0;
+						effectiveDateColumn.UseSearchOrder      = 0;
+						effectiveDateColumn.ShowSearchOrder     = 3;
+						effectiveDateColumn.DefaultValue        = "";
+						effectiveDateColumn.HasCheckConstraint  = false;
+						schemaTable.Columns.Add("EFFDATE", effectiveDateColumn);
 
 						//	Schema column for table CRMTOOL - EXPDATE
-						SchemaColumn schemaColumn6      = new SchemaColumn();
-						schemaColumn6.Name                = "EXPDATE";
-						schemaColumn6.CommonID            = "ExpireDate";
-						schemaColumn6.DataType            = "T";
-						schemaColumn6.ParentObject        = schemaTable;
-						schemaColumn6.Length              = 0;
-						schemaColumn6.UseSearchOrder      = 0;
-						schemaColumn6.ShowSearchOrder     = 4;
-						schemaColumn6.DefaultValue        = "";
-						schemaColumn6.HasCheckConstraint  = false;
-						schemaTable.Columns.Add("EXPDATE", schemaColumn6);
+						SchemaColumn expirationDateColumn      = new SchemaColumn();
+						expirationDateColumn.Name                = "EXPDATE";
+						expirationDateColumn.CommonID            = "ExpireDate";
+						expirationDateColumn.DataType            = "T";
+						expirationDateColumn.ParentObject        = schemaTable;
+						expirationDateColumn.Length              = 0;
+						expirationDateColumn.UseSearchOrder      = 0;
+						expirationDateColumn.ShowSearchOrder     = 4;
+						expirationDateColumn.DefaultValue        = "";
+						expirationDateColumn.HasCheckConstraint  = false;
+						schemaTable.Columns.Add("EXPDATE", expirationDateColumn);
 
 						//	Schema column for table CRMTOOL - MODBY
-						SchemaColumn schemaColumn7      = new SchemaColumn();
-						schemaColumn7.Name                = "MODBY";
-						schemaColumn7.CommonID            = "LastModifiedBy";
-						schemaColumn7.DataType            = "V";
-						schemaColumn7.ParentObject        = schemaTable;
-						schemaColumn7.Length              = 30;
-						schemaColumn7.UseSearchOrder      = 0;
-						schemaColumn7.ShowSearchOrder     = 0;
-						schemaColumn7.DefaultValue        = "";
-						schemaColumn7.HasCheckConstraint  = false;
-						schemaTable.Columns.Add("MODBY", schemaColumn7);
+						SchemaColumn modByColumn      = new SchemaColumn();
+						modByColumn.Name                = "MODBY";
+						modByColumn.CommonID            = "LastModifiedBy";
+						modByColumn.DataType            = "V";
+						modByColumn.ParentObject        = schemaTable;
+						modByColumn.Length              = 30;
+						modByColumn.UseSearchOrder      = 0;
+						modByColumn.ShowSearchOrder     = 0;
+						modByColumn.DefaultValue        = "";
+						modByColumn.HasCheckConstraint  = false;
+						schemaTable.Columns.Add("MODBY", modByColumn);
 
 						//	Schema column for table CRMTOOL - MODDTTM
-						SchemaColumn schemaColumn8      = new SchemaColumn();
-						schemaColumn8.Name                = "MODDTTM";
-						schemaColumn8.CommonID            = "LastModifiedDateTime";
-						schemaColumn8.DataType            = "T";
-						schemaColumn8.ParentObject        = schemaTable;
-						schemaColumn8.Length              = 0;
-						schemaColumn8.UseSearchOrder      = 0;
-						schemaColumn8.ShowSearchOrder     = 0;
-						schemaColumn8.DefaultValue        = "";
-						schemaColumn8.HasCheckConstraint  = false;
-						schemaTable.Columns.Add("MODDTTM", schemaColumn8);
+						SchemaColumn modDateTimeColumn      = new SchemaColumn();
+						modDateTimeColumn.Name                = "MODDTTM";
+						modDateTimeColumn.CommonID            = "LastModifiedDateTime";
+						modDateTimeColumn.DataType            = "T";
+						modDateTimeColumn.ParentObject        = schemaTable;
+						modDateTimeColumn.Length              = 0;
+						modDateTimeColumn.UseSearchOrder      = 0;
+						modDateTimeColumn.ShowSearchOrder     = 0;
+						modDateTimeColumn.DefaultValue        = "";
+						modDateTimeColumn.HasCheckConstraint  = false;
+						schemaTable.Columns.Add("MODDTTM", modDateTimeColumn);
 
 						//	Schema column for table CRMTOOL - RATE
-						SchemaColumn schemaColumn9      = new SchemaColumn();
-						schemaColumn9.Name                = "RATE";
-						schemaColumn9.CommonID            = "Rate";
-						schemaColumn9.DataType            = "C";
-						schemaColumn9.ParentObject        = schemaTable;
-						schemaColumn9.Length              = 0;
-						schemaColumn9.UseSearchOrder      = 0;
-						schemaColumn9.ShowSearchOrder     = 5;
-						schemaColumn9.DefaultValue        = "";
-						schemaColumn9.HasCheckConstraint  = false;
-						schemaTable.Columns.Add("RATE", schemaColumn9);
+						SchemaColumn rateColumn      = new SchemaColumn();
+						rateColumn.Name                = "RATE";
+						rateColumn.CommonID            = "Rate";
+						rateColumn.DataType            = "C";
+						rateColumn.ParentObject        = schemaTable;
+						rateColumn.Length              = 0;
+						rateColumn.UseSearchOrder      = 0;
+						rateColumn.ShowSearchOrder     = 5;
+						rateColumn.DefaultValue        = "";
+						rateColumn.HasCheckConstraint  = false;
+						schemaTable.Columns.Add("RATE", rateColumn);
 
 						//	Schema column for table CRMTOOL - USGUNIT
-						SchemaColumn schemaColumn10      = new SchemaColumn();
-						schemaColumn10.Name                = "USGUNIT";
-						schemaColumn10.CommonID            = "UsageUnit";
-						schemaColumn10.DataType            = "V";
-						schemaColumn10.ParentObject        = schemaTable;
-						schemaColumn10.Length              = 10;
-						schemaColumn10.UseSearchOrder      = 0;
-						schemaColumn10.ShowSearchOrder     = 6;
-						schemaColumn10.DefaultValue        = " ";
-						schemaColumn10.HasCheckConstraint  = false;
-						schemaColumn10.FKey                = "WorkManagement.UNITOFMEASURE";
-						schemaColumn10.FKeyAsCommonID      = "WorkManagement.UnitOfMeasure";
-						schemaColumn10.FKeyColName         = "CODE";
-						schemaTable.Columns.Add("USGUNIT", schemaColumn10);
+						SchemaColumn usageUnitColumn      = new SchemaColumn();
+						usageUnitColumn.Name                = "USGUNIT";
+						usageUnitColumn.CommonID            = "UsageUnit";
+						usageUnitColumn.DataType            = "V";
+						usageUnitColumn.ParentObject        = schemaTable;
+						usageUnitColumn.Length              = 10;
+						usageUnitColumn.UseSearchOrder      = 0;
+						usageUnitColumn.ShowSearchOrder     = 6;
+						usageUnitColumn.DefaultValue        = " ";
+						usageUnitColumn.HasCheckConstraint  = false;
+						usageUnitColumn.FKey                = "WorkManagement.UNITOFMEASURE";
+						usageUnitColumn.FKeyAsCommonID      = "WorkManagement.UnitOfMeasure";
+						usageUnitColumn.FKeyColName         = "CODE";
+						schemaTable.Columns.Add("USGUNIT", usageUnitColumn);
 
 						m_SchemaTable = schemaTable;
 					}
