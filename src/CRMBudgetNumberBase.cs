@@ -143,14 +143,7 @@ namespace Welririx.CRM
 		/// </summary>
 		protected override Result  CheckAllRequired()
 		{
-			Result result = Result.Success;
-
-			if (result.IsFailure)
-				return result;
-
-			result = base.CheckAllRequired();
-
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		#endregion
@@ -165,13 +158,7 @@ namespace Welririx.CRM
 		/// </summary>
 		protected override Result  CheckChildrenInDatabase()
 		{
-			Result result = Result.Success;
-
-			if (result.IsFailure)
-				return result;
-			result = base.CheckChildrenInDatabase();
-
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 
 		#endregion
@@ -299,9 +286,7 @@ namespace Welririx.CRM
 		/// </summary>
 		public static Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-            
-			return result;
+			return Result.Success;
 		}
 
 		#endregion

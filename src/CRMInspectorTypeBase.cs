@@ -225,23 +225,12 @@ namespace Welririx.CRM
 		#region Check Methods
 		protected override Result CheckAllRequired()
 		{
-
-			Result rslt = Result.Success;
-			Result sliceResult = Result.Success;
-
-			rslt = base.CheckAllRequired();
-
-			return rslt;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result rslt = Result.Success;
-			Result sliceResult = Result.Success;
-
-			rslt = base.CheckChildrenInDatabase();
-
-			return rslt;
+			return base.CheckChildrenInDatabase();
 		}
 		#endregion
 

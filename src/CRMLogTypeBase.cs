@@ -223,16 +223,12 @@ namespace Welririx.CRM
         
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;			 
-			result = base.CheckAllRequired();			
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result result = Result.Success;		
-			result = base.CheckChildrenInDatabase();			
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 
 		#endregion
@@ -359,9 +355,7 @@ namespace Welririx.CRM
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-
-			return result;
+			return Result.Success;
 		}
 
 		#region Schema Info

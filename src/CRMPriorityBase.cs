@@ -91,24 +91,15 @@ namespace Welririx .CRM
         /// <seealso cref="Component.CheckAllRequired">Component.CheckAllRequired</seealso>   
         protected override Result CheckAllRequired()
         {
-            Result result = Result.Success;
-
             // Check all the components required fields
-            result = base.CheckAllRequired();
-            
-            return result;
+            return base.CheckAllRequired();
         }
 
         /// <seealso cref="Component.CheckChildrenInDatabase">Component.CheckChildrenInDatabase</seealso>        
         protected override Result CheckChildrenInDatabase()
         {
-            Result result = Result.Success;
-            
             // Check that the child components exist in the database
-            result = base.CheckChildrenInDatabase();
-
-            return result;
-            
+            return base.CheckChildrenInDatabase();
         } 
 
         ///<Summary>
@@ -210,9 +201,7 @@ namespace Welririx .CRM
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result result = Result.Success;
-
-            return result;
+            return Result.Success;
         }
 
         private static object m_SchemaTableSync = new object();

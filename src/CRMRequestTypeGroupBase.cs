@@ -235,10 +235,7 @@ namespace Welririx.CRM
         /// </summary>
         protected override Result CheckAllRequired()
         {
-            Result theReturn = Result.Success;
-
-            theReturn = base.CheckAllRequired();
-            return theReturn;
+            return base.CheckAllRequired();
         }
 
         /// <summary>
@@ -247,10 +244,7 @@ namespace Welririx.CRM
         /// </summary>
         protected override Result CheckChildrenInDatabase()
         {
-            Welririx.Core.Result theReturn = Welririx.Core.Result.Success;
-
-            theReturn = base.CheckChildrenInDatabase();
-            return theReturn;
+            return base.CheckChildrenInDatabase();
         }
 
         #endregion
@@ -354,9 +348,7 @@ namespace Welririx.CRM
         /// </summary>
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result returnValue = Result.Success;
-
-            return returnValue;
+            return Result.Success;
         }
 
         /// <summary>

@@ -275,11 +275,7 @@ namespace Welririx.CRM
     [GeneratedCode( "Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" ) ]
     override protected Result CheckAllRequired()
     {
-      Result result = Result.Success;
-
-	    result = base.CheckAllRequired();
-	    
-	    return result;
+      return base.CheckAllRequired();
     }
     
     [GeneratedCode( "Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" ) ]

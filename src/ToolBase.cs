@@ -291,13 +291,7 @@ namespace Welririx.CRM
 		/// </summary>
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-			Result tmpResult = Result.Success;
-
-			result = base.CheckAllRequired();
-
-			return result;
-
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>

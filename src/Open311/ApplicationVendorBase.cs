@@ -174,20 +174,12 @@ namespace Welririx.CRM.Open311
 
         protected override Result CheckAllRequired()
         {
-            Result returnValue = Welririx.Core.Result.Success;
-            
-            returnValue = base.CheckAllRequired();
-            
-            return returnValue;
+            return base.CheckAllRequired();
         }
 
         protected override Result CheckChildrenInDatabase()
         {
-            Result returnValue = Welririx.Core.Result.Success;
-            
-            returnValue = base.CheckChildrenInDatabase();
-            
-            return returnValue;
+            return base.CheckChildrenInDatabase();
         }
 
         public override object GetDataValue(string name)
@@ -246,8 +238,7 @@ namespace Welririx.CRM.Open311
         }
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result returnValue = Welririx.Core.Result.Success;
-            return returnValue;
+            return Result.Success;
         }
         public static Result GetSchemaTable(out SchemaTable oTable)
         {
