@@ -7,6 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.CRM.Common;
 
 namespace Welririx.CRM
 {
@@ -115,7 +116,7 @@ namespace Welririx.CRM
 						_cRMAreaBaseData.SetNotNull("CODE");
 					}
 				}
-				else returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(string).FullName, Convert.ToString(value) })); break;
+				else returnValue = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, typeof(string).FullName, Convert.ToString(value) })); break;
 				default: returnValue = base.SetDataValue(name, value); break;
 			}
 			return returnValue;

@@ -1,6 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.CRM.Common;
 
 namespace Welririx.CRM
 {
@@ -150,7 +151,7 @@ namespace Welririx.CRM
         else
         {
             // Invalid Type
-            oResult = new Result((int)28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, @"System.String", System.Convert.ToString(value) }));
+            oResult = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, @"System.String", System.Convert.ToString(value) }));
         }
       break;
       default: 

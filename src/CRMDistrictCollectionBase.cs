@@ -6,6 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.CRM.Common;
 using CRMDistrictBase=Welririx.CRM.CRMDistrictBase;
 
 namespace Welririx.CRM
@@ -195,7 +196,7 @@ namespace Welririx.CRM
                      }
                      else
                      {
-                        returnResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+                        returnResult = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
                      }
                      break;
                  }

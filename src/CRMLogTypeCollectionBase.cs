@@ -6,6 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.CRM.Common;
 
 namespace Welririx.CRM
 {
@@ -158,7 +159,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.UnExpected, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value)}));
+					result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.UnExpected, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value)}));
 				}
 				break;
 				default :

@@ -5,6 +5,7 @@ namespace Welririx.CRM
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
+	using Welririx.CRM.Common;
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Resources;
@@ -227,10 +228,9 @@ namespace Welririx.CRM
 					}
 					else
 					{
-						const long LocalizationGroup = 28011;
 						ResultSeverity severity = Welririx.Core.ResultSeverity.Error;
 						string localizedMessage = this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", System.Convert.ToString(value)});
-						retVal = new Result(LocalizationGroup, severity, localizedMessage);
+						retVal = new Result(Guids.Components.InvalidPropertyValue, severity, localizedMessage);
 					}
 					break;
 				}

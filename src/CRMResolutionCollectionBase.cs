@@ -8,6 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.CRM.Common;
 
 namespace Welririx.CRM 
 {
@@ -151,7 +152,7 @@ namespace Welririx.CRM
               _cRMResolutionBaseData.SetNotNull("CODE");
           }
           else
-            rRet = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new object[]{ name, "System.String", Convert.ToString( value ) } )  );
+            rRet = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new object[]{ name, "System.String", Convert.ToString( value ) } )  );
           break;
 
 

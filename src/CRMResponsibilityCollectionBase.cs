@@ -161,7 +161,7 @@ namespace Welririx.CRM
 					}
 					else if (value != null)  //Let null pass through
 					{
-						result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						result = new Welririx.Core.Result(Welririx.CRM.Common.Guids.Components.InvalidPropertyValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 					default:

@@ -214,7 +214,7 @@ namespace Welririx.CRM
 				{
 					// The message reports the column name, the expected type and the rejected
 					// value as text.
-					rReturn = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",name, "System.String", global::System.Convert.ToString(value)));
+					rReturn = new Welririx.Core.Result(Welririx.CRM.Common.Guids.Components.InvalidPropertyValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue",name, "System.String", global::System.Convert.ToString(value)));
 				}
 				break;
 					default :

@@ -3,6 +3,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.WorkManagement;
+using Welririx.CRM.Common;
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
@@ -635,7 +636,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 		    }
 		    break;
         case "ADDDTTM":
@@ -663,7 +664,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 		    }
 		    break;
         case "CODE":
@@ -689,7 +690,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 		    }
 		    break;
         case "DESCRIPT":
@@ -717,7 +718,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 		    }
 		    break;
         case "EFFDATE":
@@ -745,7 +746,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 		    }
 		    break;
         case "EXPDATE":
@@ -773,7 +774,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 		    }
 		    break;
         case "MODBY":
@@ -801,7 +802,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 		    }
 		    break;
         case "MODDTTM":
@@ -829,7 +830,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 		    }
 		    break;
         case "RATE":
@@ -857,7 +858,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 		    }
 		    break;
         case "USGUNIT":
@@ -885,7 +886,7 @@ namespace Welririx.CRM
 		    }
 		    else
 		    {
-		      result = new Result(28011L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+		      result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 		    }
 		    break;
         default:

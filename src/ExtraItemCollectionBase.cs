@@ -6,6 +6,7 @@ namespace Welririx.CRM {
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
+    using Welririx.CRM.Common;
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class ExtraItemCollectionBase : ComponentCodeCollection, IExtraItemCollectionBase {
@@ -179,7 +180,7 @@ namespace Welririx.CRM {
                             _extraItemBaseData.SetNotNull("CODE");
                         }
                     } else {
-                        res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case ("USGUNIT"):
@@ -196,7 +197,7 @@ namespace Welririx.CRM {
                             _extraItemBaseData.SetNotNull("USGUNIT");
                         }
                     } else {
-                        res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        res = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 default:

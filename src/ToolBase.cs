@@ -6,6 +6,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.WorkManagement;
+using Welririx.CRM.Common;
 
 namespace Welririx.CRM
 {
@@ -631,7 +632,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			case "ADDDTTM":
@@ -655,7 +656,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			case "CODE":
@@ -681,7 +682,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			case "DESCRIPT":
@@ -705,7 +706,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			case "EFFDATE":
@@ -729,7 +730,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			case "EXPDATE":
@@ -753,7 +754,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			case "MODBY":
@@ -777,7 +778,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			case "MODDTTM":
@@ -801,7 +802,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			case "RATE":
@@ -825,7 +826,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			case "USGUNIT":
@@ -849,7 +850,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					Result = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
+					Result = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value))); // Data type for the object '{0}' must be of type {1}, '{2}' supplied
 				}
 				break;
 			default:

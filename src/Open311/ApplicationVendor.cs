@@ -4,6 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.CRM.Common;
 
 
 namespace Welririx.CRM.Open311
@@ -319,7 +320,7 @@ namespace Welririx.CRM.Open311
 		            }
 		            else
 		            {
-			            oResult = new Result(28011, ResultSeverity.ErrorDisplay, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+			            oResult = new Result(Guids.Components.InvalidPropertyValue, ResultSeverity.ErrorDisplay, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 		            }
 		            break;
 		        default:
